@@ -8,8 +8,8 @@ namespace MorseClock
 	public class MorseClock : System.Windows.Forms.Form
 	{
 		bool lamp;
-		char[,] number;
-		Color[] color;
+		internal char[,] number;
+		internal Color[] color;
 		int symbol;
 		int dits;
 		int [] digit;
@@ -69,6 +69,16 @@ namespace MorseClock
 			InitializeComponent();
 		}
 
+		[STAThread]
+		static void Main()
+		{
+			MorseClock frm = new MorseClock();
+			frm.FormBorderStyle = FormBorderStyle.None;
+			frm.StartPosition = FormStartPosition.Manual;
+			frm.Bounds = Screen.PrimaryScreen.WorkingArea;
+			Application.Run(frm);
+		}
+
 		public static string version = "1.1.5";
 		public static string distributerURL = "handango.com";
 		private void frmMorseTime_Load(object sender, System.EventArgs e)
@@ -79,7 +89,7 @@ namespace MorseClock
 			frmMorseTime.Width = frmWidth;
 			lblLogo.Left = frmWidth-lblLogo.Width-lblTime.Left;
 			lblMorseSignal.Width = frmWidth;
-			lblMorseSignal.Top = frmHeight-lblMorseSignal.Height-Screen.PrimaryScreen.WorkingArea.Y;
+			lblMorseSignal.Top = ClientSize.Height-lblMorseSignal.Height;
 			digit = new int[5];
 			number = new Char[20,5];
 			color = new Color[11];
@@ -193,6 +203,7 @@ namespace MorseClock
 				this.Text+=" Trial Version";
 			}
 			lblTime.Visible = bDigital;
+			lblMorseSignal.Visible = bShowMorseSignal;
 			bPause = false;
 			readTime();
 		}
@@ -328,7 +339,7 @@ namespace MorseClock
 				lblMorseSignal.Visible = false;
 				
 				timer.Interval = speedColor;
-				if (k==4 && dits<3)
+				if (k==4)
 				{
 					frmMorseTime.BackColor = lblLogo.BackColor = lblTime.BackColor = lblMorseSignal.BackColor = lblTrial.BackColor = Color.Black;
 					dits++;
@@ -401,6 +412,7 @@ namespace MorseClock
 			}
 			else
 				bMorse = menuItemMorseColorMode.Checked = !menuItemMorseColorMode.Checked;
+			lblMorseSignal.Visible = bShowMorseSignal;
 			Settings.Instance.morseColorMode = bMorse;
 			Settings.SaveSettings();
 		}
