@@ -248,7 +248,7 @@ namespace MorseClock
 			lblTime.Text = Convert.ToString(digit[0])+Convert.ToString(digit[1])+":"+Convert.ToString(digit[2])+Convert.ToString(digit[3]);
 		}
 
-		private void timer2_Tick(object sender, System.EventArgs e)
+		private void timer_Tick(object sender, System.EventArgs e)
 		{
 			int na;
 			if ((bSimple) && (bMorse))
@@ -525,7 +525,7 @@ namespace MorseClock
 			frm.ShowDialog();		
 		}
 
-		private void menuItem2_Click(object sender, System.EventArgs e)
+		private void menuItemRegister_Click(object sender, System.EventArgs e)
 		{
 			if (bTrial)
 			{
@@ -710,7 +710,7 @@ namespace MorseClock
 			// menuItemRegister
 			// 
 			this.menuItemRegister.Text = "Register";
-			this.menuItemRegister.Click += new System.EventHandler(this.menuItem2_Click);
+			this.menuItemRegister.Click += new System.EventHandler(this.menuItemRegister_Click);
 			// 
 			// menuItemExit
 			// 
@@ -728,7 +728,7 @@ namespace MorseClock
 			// 
 			this.timer.Enabled = true;
 			this.timer.Interval = 250;
-			this.timer.Tick += new System.EventHandler(this.timer2_Tick);
+			this.timer.Tick += new System.EventHandler(this.timer_Tick);
 			// 
 			// lblLogo
 			// 
